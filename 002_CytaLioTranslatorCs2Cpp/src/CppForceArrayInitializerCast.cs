@@ -1,0 +1,8 @@
+using System;
+
+namespace CytaLio.Translator.Cs2Cpp
+{
+    //!!! description in CppForceDynamicCastParam description !!!
+
+    public class CppForceArrayInitializerCast : System.Attribute { }
+}
