@@ -1,5 +1,3 @@
-using System;
-
 namespace CytaLio.Translator.Cs2Cpp
 {
     /// <summary>

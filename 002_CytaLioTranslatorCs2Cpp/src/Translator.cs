@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace CytaLio.Translator.Cs2Cpp
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using CsToCppPorter;
-
 namespace CytaLio.Native.Cs2Cpp
 {
     /// <summary>
