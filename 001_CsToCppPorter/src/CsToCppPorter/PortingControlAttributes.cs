@@ -372,12 +372,12 @@ namespace CsToCppPorter
     }
 
     // Forces dynamic cast from type of the specified parameter
+    /// <summary>
+    /// Unlike CppForceDynamicCastToTypeParam, this class has no AttributeUsage, so it takes the
+    /// defaults: any target, once per element.
+    /// </summary>
     public class CppForceDynamicCastFromTypeParam : Attribute
     {
-        /// <summary>
-        /// Unlike CppForceDynamicCastToTypeParam, this class has no AttributeUsage, so it takes the
-        /// defaults: any target, once per element.
-        /// </summary>
         private string _Name = null;
 
         public CppForceDynamicCastFromTypeParam(string name)
