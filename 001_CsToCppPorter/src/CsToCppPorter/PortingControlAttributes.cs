@@ -219,10 +219,9 @@ namespace CsToCppPorter
     public class CppConstRefParamAttribute : Attribute
     {
         /// <summary>
-        /// The null initializer is always overwritten by the constructor, so Names is null only
-        /// when null is passed explicitly.
+        /// Set only by the constructor, so Names is null only when null is passed explicitly.
         /// </summary>
-        private string[] _Names = null;
+        private string[] _Names;
 
         /// <summary>
         /// Each entry must match a parameter name of the annotated method or property, e.g.
@@ -378,7 +377,7 @@ namespace CsToCppPorter
     /// </summary>
     public class CppForceDynamicCastFromTypeParam : Attribute
     {
-        private string _Name = null;
+        private string _Name;
 
         public CppForceDynamicCastFromTypeParam(string name)
         {
